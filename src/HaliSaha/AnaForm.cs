@@ -71,10 +71,10 @@ namespace HaliSaha
             }
 
             DateTime StartDate = Convert.ToDateTime(Public.TarihSaatGetirFormatla(null));
-            // The default range is the whole current month: from the 1st to the last day, where
-            // EndDate = first of next month minus one day.
+            // The default range is the whole current month: from the 1st up to, but not including,
+            // EndDate = first of next month.
             StartDate = new DateTime(Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).Year, Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).Month, 1);
-            DateTime EndDate = new DateTime(Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).Year, Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).Month, 1).AddMonths(1).AddDays(-1);
+            DateTime EndDate = new DateTime(Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).Year, Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).Month, 1).AddMonths(1);
             radioButtonAylik.Checked = true;
             if (Ayarlar.EkranListeGosterim == "Günlük")
             {
@@ -103,8 +103,6 @@ namespace HaliSaha
                     EndDate = StartDate.AddDays(7);
                 }
             }
-            // In the monthly view, EndDate is the last day and the loop is exclusive, so the
-            // month's last day gets no row.
             for (DateTime i = StartDate; i < EndDate; i = i.AddDays(1))
             {
                 string WeekDayName = System.Globalization.CultureInfo.GetCultureInfo("tr-TR").DateTimeFormat.DayNames[(int)i.DayOfWeek];
@@ -172,7 +170,7 @@ namespace HaliSaha
                         // only parses if both sides use the same current culture; for example
                         // "05.03.2024 09:00:00".
                         SaatDizi[0] = TarihSecili + " " + SaatDizi[0] + ":00";
-                        SaatDizi[1] = TarihSecili + " " + SaatDizi[1] + ":00";
+                        SaatDizi[1] = Public.SaatGetir(TarihSecili, SaatDizi[1]);
                         if (TarihSecili == Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).ToShortDateString())
                         {
                             e.CellStyle.BackColor = System.Drawing.Color.Gainsboro;
@@ -312,7 +310,7 @@ namespace HaliSaha
                             // for the panel, while SaatDizi gets the full date-time strings.
                             string[] SaatDizi1 = labelSeciliSaat.Text.Split("\n".ToCharArray());
                             SaatDizi[0] = labelSeciliTarih.Text + " " + SaatDizi[0] + ":00";
-                            SaatDizi[1] = labelSeciliTarih.Text + " " + SaatDizi[1] + ":00";
+                            SaatDizi[1] = Public.SaatGetir(labelSeciliTarih.Text, SaatDizi[1]);
 
                             List<DataAcces.DaRezervasyon> RezervasyonList = RezervasyonListHizli.Where(s => s.Tarih == Convert.ToDateTime(labelSeciliTarih.Text) &&
                                 s.Saha == tabControl1.SelectedTab.Text && s.BaslamaSaati == Convert.ToDateTime(SaatDizi[0]) &&
@@ -434,7 +432,7 @@ namespace HaliSaha
             {
                 string[] SaatDizi = labelSeciliSaat.Text.Split("\n".ToCharArray());
                 SaatDizi[0] = labelSeciliTarih.Text + " " + SaatDizi[0] + ":00";
-                SaatDizi[1] = labelSeciliTarih.Text + " " + SaatDizi[1] + ":00";
+                SaatDizi[1] = Public.SaatGetir(labelSeciliTarih.Text, SaatDizi[1]);
 
                 List<DataAcces.DaRezervasyon> RezervasyonList = RezervasyonListHizli.Where(s => s.Tarih == Convert.ToDateTime(labelSeciliTarih.Text) &&
                     s.Saha == tabControl1.SelectedTab.Text && s.BaslamaSaati == Convert.ToDateTime(SaatDizi[0]) &&
@@ -442,6 +440,7 @@ namespace HaliSaha
                 // Uses the first match from the cached list; if the cache has no booking for the
                 // selected slot, indexing [0] throws.
                 new DataAcces.DaRezervasyon().Sil(RezervasyonList[0].ID);
+                new DataAcces.DaSiparis().SilAktifID(RezervasyonList[0].ID);
                 SahalariGetir("Standart");
             }
         }
@@ -464,7 +463,7 @@ namespace HaliSaha
             f.Islem = "Sec";
             string[] SaatDizi = labelSeciliSaat.Text.Split("\n".ToCharArray());
             SaatDizi[0] = labelSeciliTarih.Text + " " + SaatDizi[0] + ":00";
-            SaatDizi[1] = labelSeciliTarih.Text + " " + SaatDizi[1] + ":00";
+            SaatDizi[1] = Public.SaatGetir(labelSeciliTarih.Text, SaatDizi[1]);
 
             List<DataAcces.DaRezervasyon> RezervasyonList = RezervasyonListHizli.Where(s => s.Tarih == Convert.ToDateTime(labelSeciliTarih.Text) &&
                 s.Saha == tabControl1.SelectedTab.Text && s.BaslamaSaati == Convert.ToDateTime(SaatDizi[0]) &&

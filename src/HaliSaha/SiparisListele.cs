@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+
+namespace HaliSaha
+{
+    // Shell only: to be written.
+    public partial class SiparisListele : Form { public string RezervasyonID; }
+}
