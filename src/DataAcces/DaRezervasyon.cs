@@ -171,8 +171,8 @@ namespace DataAcces
             List<OleDbParameter> Parametreler = new List<OleDbParameter>();
             if (ID.HasValue) SQLCumle += " AND ID=" + ID;
             if (!String.IsNullOrEmpty(Saha)) { SQLCumle += " AND Saha=?"; Parametreler.Add(new OleDbParameter("@Saha", Saha)); }
-            // The range is applied only when both ends are given, and it is exclusive on both
-            // sides. With 01/05 and 03/05, a Tarih exactly equal to either bound is not returned.
+            // The range is applied only when both ends are given, and it includes both ends: with
+            // 01/05 and 03/05, a Tarih equal to either bound is returned.
             if (Tarih1.HasValue && Tarih2.HasValue)
             {
                 DateTime T1 = Convert.ToDateTime(Tarih1);
@@ -187,8 +187,8 @@ namespace DataAcces
                 // The custom "/" in the format string is replaced by the culture's date separator.
                 // In a culture using "." the result is "05.03.2024". Replace turns that back into
                 // "05/03/2024", which Access expects.
-                SQLCumle += " AND Tarih > #" + Ti1.ToString().Replace(".", "/") 
-                    + "# AND Tarih < #" + Ti2.ToString().Replace(".", "/") +"#";
+                SQLCumle += " AND Tarih >= #" + Ti1.ToString().Replace(".", "/") 
+                    + "# AND Tarih <= #" + Ti2.ToString().Replace(".", "/") +"#";
 
 
             }
