@@ -115,9 +115,6 @@ namespace HaliSaha
                 tabControl1.TabPages.Add(new TabPage(SahaListele.Adi));
                 dgw = new DataGridView();
                 dgw.Dock = DockStyle.Fill;
-                // Every grid binds to the same DataTable, so all pitch tabs show the same dates
-                // and hours; only the painter's per-tab pitch name makes them differ.
-                dgw.DataSource = dt;
                 dgw.MultiSelect = false;
                 dgw.ColumnHeadersHeight = 50;
                 dgw.RowHeadersVisible = false;
@@ -135,6 +132,10 @@ namespace HaliSaha
                 // IndexNumber follows the order of tabs just added, so the grid lands on its own
                 // pitch's tab.
                 tabControl1.TabPages[IndexNumber].Controls.Add(dgw);
+                // Every grid binds to the same DataTable, so all pitch tabs show the same dates
+                // and hours; only the painter's per-tab pitch name makes them differ. It binds once
+                // it sits on its tab, so that its columns exist for the lines below.
+                dgw.DataSource = dt;
                 dgw.Columns[1].Width = 80;
                 dgw.Columns[1].Frozen = true;
                 dgw.Columns[1].DefaultCellStyle.ForeColor = System.Drawing.Color.Gray;
