@@ -102,8 +102,8 @@ namespace HaliSaha
 
                 daSaatTanim.Fiyat = Convert.ToDouble(dataGridViewSaat.Rows[i].Cells[5].Value);
                 new DaSaatTanim().Guncelle(daSaatTanim);
-                this.Close();
             }
+            this.Close();
         }
     }
 }
