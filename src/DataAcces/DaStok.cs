@@ -92,9 +92,7 @@ connVT.Close();
                         Veri.ID = Convert.ToInt32(RSKayit["ID"].ToEmpty());
                         Veri.Adi = Convert.ToString(RSKayit["Adi"].ToEmpty());
                         Veri.Fiyat = Convert.ToDouble(RSKayit["Fiyat"].ToEmpty());
-                        // Miktar is read with ToInt32, so a stored 2.5 comes back as 2, because
-                        // Convert rounds halves to the even number.
-                        Veri.Miktar = Convert.ToInt32(RSKayit["Miktar"].ToEmpty());
+                        Veri.Miktar = Convert.ToDouble(RSKayit["Miktar"].ToEmpty());
                         Liste.Add(Veri);
                     }
                 }
