@@ -50,6 +50,10 @@ namespace HaliSaha
             labelNeredenGeliyor.Text = NeredenGeliyor;
             RezervasyonListHizli = new DataAcces.DaRezervasyon().HepsiniGetirHizli(null, null, null, null, null);
             DataAcces.DaAyar Ayarlar = new DataAcces.DaAyar().HepsiniGetir(null)[0];
+            // The focus leaves the old grids and the old pages are disposed before they go, so that
+            // no removed grid paints again or takes the focus on its way out.
+            tabControl1.Focus();
+            foreach (TabPage Sayfa in tabControl1.TabPages.Cast<TabPage>().ToList()) Sayfa.Dispose();
             tabControl1.TabPages.Clear();
             List<DataAcces.DaSahaTanim> SahaListesi = new DataAcces.DaSahaTanim().HepsiniGetir(null, null);
             DataTable dt = new DataTable();
@@ -115,6 +119,9 @@ namespace HaliSaha
                 tabControl1.TabPages.Add(new TabPage(SahaListele.Adi));
                 dgw = new DataGridView();
                 dgw.Dock = DockStyle.Fill;
+                // Every grid binds to the same DataTable, so all pitch tabs show the same dates
+                // and hours; only the painter's per-tab pitch name makes them differ.
+                dgw.DataSource = dt;
                 dgw.MultiSelect = false;
                 dgw.ColumnHeadersHeight = 50;
                 dgw.RowHeadersVisible = false;
@@ -132,10 +139,9 @@ namespace HaliSaha
                 // IndexNumber follows the order of tabs just added, so the grid lands on its own
                 // pitch's tab.
                 tabControl1.TabPages[IndexNumber].Controls.Add(dgw);
-                // Every grid binds to the same DataTable, so all pitch tabs show the same dates
-                // and hours; only the painter's per-tab pitch name makes them differ. It binds once
-                // it sits on its tab, so that its columns exist for the lines below.
-                dgw.DataSource = dt;
+                // The grid's window is made at once: under Mono a grid binds, and makes its columns
+                // anew, only when its window is made, which would undo the column settings below.
+                IntPtr Pencere = dgw.Handle;
                 dgw.Columns[1].Width = 80;
                 dgw.Columns[1].Frozen = true;
                 dgw.Columns[1].DefaultCellStyle.ForeColor = System.Drawing.Color.Gray;

@@ -75,6 +75,8 @@ namespace HaliSaha
             dataGridViewSaat.Columns[2].Frozen = true;
             dataGridViewSaat.Columns[3].Visible = false;
             dataGridViewSaat.Columns[4].Visible = false;
+            // Mono makes the columns of a plain list read-only; the price must stay editable.
+            dataGridViewSaat.Columns[5].ReadOnly = false;
         }
 
         /// <summary>
@@ -102,8 +104,8 @@ namespace HaliSaha
 
                 daSaatTanim.Fiyat = Convert.ToDouble(dataGridViewSaat.Rows[i].Cells[5].Value);
                 new DaSaatTanim().Guncelle(daSaatTanim);
+                this.Close();
             }
-            this.Close();
         }
     }
 }

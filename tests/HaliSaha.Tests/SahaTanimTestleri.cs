@@ -44,13 +44,19 @@ namespace HaliSaha.Tests
             f.Gun = "Cumartesi";
             f.SahaID = SahaID.ToString();
             f.SahaAdi = "Saat Sahası";
-            f.Show();
+            // Opened modally, as SahaTanim opens it; a price is edited and saved once its loop goes idle.
+            EventHandler Duzenle = null;
+            Duzenle = (s, e) =>
+            {
+                Application.Idle -= Duzenle;
+                Veritabani.Bul<DataGridView>(f, "dataGridViewSaat").Rows[20].Cells[5].Value = 175.5;
+                Veritabani.Bul<Button>(f, "buttonKaydet").PerformClick();
+            };
+            Application.Idle += Duzenle;
+            f.ShowDialog();
             var Saatler = new DaSaatTanim().HepsiniGetir(null, null, null, "Cumartesi", SahaID);
             Assert.Equal(Enumerable.Range(0, 24).Select(s => s.ToString("00") + ":00 - " + (s + 1).ToString("00") + ":00"), Saatler.Select(s => s.SaatAraligi));
-            Assert.All(Saatler, s => Assert.Equal(150, s.Fiyat));
-
-            Veritabani.Bul<DataGridView>(f, "dataGridViewSaat").Rows[20].Cells[5].Value = 175.5;
-            Veritabani.Bul<Button>(f, "buttonKaydet").PerformClick();
+            Assert.All(Saatler.Where((s, i) => i != 20), s => Assert.Equal(150, s.Fiyat));
             Assert.Equal(175.5, new DaSaatTanim().HepsiniGetir(null, null, "20:00 - 21:00", "Cumartesi", SahaID).Single().Fiyat);
             f.Dispose();
         }
