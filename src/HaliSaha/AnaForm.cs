@@ -131,6 +131,8 @@ namespace HaliSaha
                 dgw.AllowUserToResizeColumns = false;
                 dgw.AllowUserToResizeRows = false;
                 dgw.EditMode = DataGridViewEditMode.EditProgrammatically;
+                // Mono opens a text box on a clicked cell whatever the edit mode; the grid is never typed into.
+                dgw.ReadOnly = true;
                 dgw.BackgroundColor = Color.White;
                 dgw.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
                 dgw.ContextMenuStrip = contextMenuStrip1;

@@ -8,7 +8,7 @@ namespace Guncelleme
     {
         static void Main()
         {
-            Console.WriteLine("Guncelleme.exe: güncelleyici yerine geçen boş program; güncelleme yapılmadı.");
+            Console.WriteLine("Guncelleme.exe: guncelleyici yerine gecen bos program; guncelleme yapilmadi.");
         }
     }
 }
