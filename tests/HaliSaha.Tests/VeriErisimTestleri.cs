@@ -14,6 +14,7 @@ namespace HaliSaha.Tests
             foreach (string Tablo in new[] { "Ayar", "Kullanici", "Rezervasyon", "SaatTanimlari", "SahaTanim", "Siparis", "Stok" })
                 Assert.True(DbAlanOlustur.getTables(Tablo), Tablo);
             Assert.Contains(DbAlanOlustur.GetListField("Rezervasyon"), a => a.Field == "RezervasyonuTamamla");
+            Assert.Equal(1, new SQLCalistir().SqlCalistir("SELECT COUNT(*) FROM Ayar"));
             DaAyar Ayar = Assert.Single(new DaAyar().HepsiniGetir(null));
             Assert.Equal(5, Ayar.Son5DakikaKaldigindaSesliUyari);
             Assert.Equal("", Ayar.SirketAdi);
