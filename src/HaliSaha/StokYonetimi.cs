@@ -54,12 +54,20 @@ namespace HaliSaha
             }
         }
 
-        private void buttonEkle_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Writes the edit fields into Stok.
+        /// </summary>
+        private void StokOku(DaStok Stok)
         {
-            DaStok Stok = new DaStok();
             Stok.Adi = textBoxAdi.Text;
             Stok.Fiyat = Convert.ToDouble(numericUpDownFiyat.Value);
             Stok.Miktar = Convert.ToDouble(numericUpDownMiktar.Value);
+        }
+
+        private void buttonEkle_Click(object sender, EventArgs e)
+        {
+            DaStok Stok = new DaStok();
+            StokOku(Stok);
             new DaStok().Ekle(Stok);
             StokListele();
         }
@@ -69,9 +77,7 @@ namespace HaliSaha
             DaStok Stok = SeciliStok();
             if (Stok == null)
                 return;
-            Stok.Adi = textBoxAdi.Text;
-            Stok.Fiyat = Convert.ToDouble(numericUpDownFiyat.Value);
-            Stok.Miktar = Convert.ToDouble(numericUpDownMiktar.Value);
+            StokOku(Stok);
             new DaStok().Guncelle(Stok);
             StokListele();
         }

@@ -17,7 +17,7 @@ namespace System.Data.OleDb
         public static readonly Guid Columns = new Guid("c8b52214-5cf3-11ce-ade5-00aa0044773d");
     }
 
-    public class OleDbConnection : IDisposable
+    public class OleDbConnection
     {
         internal SqliteConnection Sqlite;
 
@@ -42,8 +42,6 @@ namespace System.Data.OleDb
             if (Sqlite != null) Sqlite.Close();
         }
 
-        public void Dispose() { Close(); }
-
         /// <summary>Answers "Tables" with TABLE_NAME in column 2, as Jet does.</summary>
         public DataTable GetSchema(string collectionName)
         {
@@ -59,11 +57,10 @@ namespace System.Data.OleDb
         public DataTable GetOleDbSchemaTable(Guid schema, object[] restrictions)
         {
             DataTable Tablo = new DataTable("Columns");
-            Tablo.Columns.Add("TABLE_NAME");
             Tablo.Columns.Add("COLUMN_NAME");
             string TabloAdi = Convert.ToString(restrictions[2]);
             foreach (DataRow Satir in Sorgu("PRAGMA table_info(\"" + TabloAdi.Replace("\"", "\"\"") + "\")").Rows)
-                Tablo.Rows.Add(TabloAdi, Satir["name"]);
+                Tablo.Rows.Add(Satir["name"]);
             return Tablo;
         }
 
@@ -79,12 +76,10 @@ namespace System.Data.OleDb
 
     public class OleDbParameter
     {
-        public string ParameterName;
         public object Value;
 
         public OleDbParameter(string name, object value)
         {
-            ParameterName = name;
             Value = value;
         }
     }
@@ -99,7 +94,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public class OleDbCommand : IDisposable
+    public class OleDbCommand
     {
         private static readonly Regex Parcalar = new Regex(@"'[^']*'|#(?<tarih>[^#]*)#|@\w+|\?|\bID\s+AUTOINCREMENT\b", RegexOptions.IgnoreCase);
 
