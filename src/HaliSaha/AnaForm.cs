@@ -145,8 +145,9 @@ namespace HaliSaha
                 // anew, only when its window is made, which would undo the column settings below.
                 IntPtr Pencere = dgw.Handle;
                 // The painter lays a booked cell out over 60 pixels: the countdown, then the payment
-                // mark at 50, which a narrower column would cover.
-                foreach (DataGridViewColumn Sutun in dgw.Columns) Sutun.MinimumWidth = 62;
+                // mark at 50, which a narrower column would cover. Mono applies MinimumWidth only at the
+                // grid's next auto-size, which a grid of few rows may never get, so the width is set too.
+                foreach (DataGridViewColumn Sutun in dgw.Columns) Sutun.Width = Sutun.MinimumWidth = 62;
                 dgw.Columns[1].Width = 80;
                 dgw.Columns[1].Frozen = true;
                 dgw.Columns[1].DefaultCellStyle.ForeColor = System.Drawing.Color.Gray;

@@ -103,6 +103,10 @@ namespace HaliSaha.Tests
             Veritabani.Bul<Button>(Ana, "buttonEkranGorunumKaydet").PerformClick();
             Assert.Equal(1, Izgara(Ana).Rows.Count);
             Assert.Equal("Günlük", new DaAyar().HepsiniGetir(null)[0].EkranListeGosterim);
+            // The painter puts the pending-payment mark at x+50 of an hour column.
+            Assert.True(Izgara(Ana).Columns[2].Width >= 62);
+            Alan<ToolStripMenuItem>(Ana, "yenileToolStripMenuItem").PerformClick();
+            Assert.True(Izgara(Ana).Columns[2].Width >= 62);
             Ana.Dispose();
         }
     }
