@@ -85,6 +85,50 @@ namespace HaliSaha.Tests
         }
 
         [Fact]
+        public void GecmisGuneRezervasyonAyarKapaliykenReddedilir()
+        {
+            DaRezervasyon Kayit;
+            AnaForm Ana = Ac(out Kayit);
+            // Yesterday's 10:00 cell, as a click on it leaves the selection.
+            Veritabani.Bul<Label>(Ana, "labelSeciliTarih").Text = DateTime.Today.AddDays(-1).ToShortDateString();
+            Veritabani.Bul<Label>(Ana, "labelSeciliSaat").Text = "10:00\n11:00";
+            string Mesaj = null;
+            bool DialogAcildi = false;
+            // Whatever opens modally is noted and closed once its loop goes idle.
+            EventHandler Kapat = (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        Mesaj = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                        f.DialogResult = DialogResult.OK;
+                    }
+                    if (f is RezervasyonEkle) { DialogAcildi = true; f.Close(); }
+                }
+            };
+            Application.Idle += Kapat;
+            Button Ekle = Veritabani.Bul<Button>(Ana, "buttonRezervasyonEkle");
+            Ekle.PerformClick();
+            string AyarKapaliMesaj = Mesaj;
+            bool AyarKapaliDialog = DialogAcildi;
+
+            DaAyar Ayar = new DaAyar().HepsiniGetir(null)[0];
+            Ayar.GecmiseTariheRandevu = true;
+            new DaAyar().Guncelle(Ayar);
+            Mesaj = null;
+            Ekle.PerformClick();
+            Application.Idle -= Kapat;
+            Ayar.GecmiseTariheRandevu = false;
+            new DaAyar().Guncelle(Ayar);
+            Ana.Dispose();
+            Assert.Equal("Geçmiş Tarihe rezervasyon eklenemez.", AyarKapaliMesaj);
+            Assert.False(AyarKapaliDialog);
+            Assert.True(DialogAcildi);
+            Assert.Null(Mesaj);
+        }
+
+        [Fact]
         public void YenilemeVeGorunumDegisimiIzgarayiYenidenKurar()
         {
             DaRezervasyon Kayit;
