@@ -115,12 +115,10 @@ namespace DataAcces
             // Each "?" placeholder is filled by position. Parameters must be added in the same
             // order as the placeholders appear in SQLCumle.
             if (!String.IsNullOrEmpty(Saha)) { SQLCumle += " AND Saha=?"; Parametreler.Add(new OleDbParameter("@Saha", Saha)); }
-            // These date filters are concatenated with DateTime.ToString() in the current culture
-            // and wrapped in quotes, not # delimiters. The literal that results therefore depends
-            // on the machine's regional settings.
-            if (Tarih.HasValue) SQLCumle += " AND Tarih='" + Tarih + "'";
-            if (BaslamaSaati.HasValue) SQLCumle += " AND BaslamaSaati='" + BaslamaSaati + "'";
-            if (BitisSaati.HasValue) SQLCumle += " AND BitisSaati='" + BitisSaati + "'";
+            // The date filters are bound as date parameters, so no culture's text form reaches the SQL.
+            if (Tarih.HasValue) { SQLCumle += " AND Tarih=?"; Parametreler.Add(new OleDbParameter("@Tarih", Tarih.Value)); }
+            if (BaslamaSaati.HasValue) { SQLCumle += " AND BaslamaSaati=?"; Parametreler.Add(new OleDbParameter("@BaslamaSaati", BaslamaSaati.Value)); }
+            if (BitisSaati.HasValue) { SQLCumle += " AND BitisSaati=?"; Parametreler.Add(new OleDbParameter("@BitisSaati", BitisSaati.Value)); }
             List<DaRezervasyon> DeList = new List<DaRezervasyon>();
             try
             {

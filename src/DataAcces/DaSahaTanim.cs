@@ -269,7 +269,7 @@ DELETE FROM
     SahaTanim
 WHERE  
     ID=@ID", connVT);
-SQLKomut.Parameters.AddWithValue("@ID", ID);
+SQLKomut.Parameters.AddWithValue("@ID", ID.ToDbNull());
 SQLKomut.ExecuteNonQuery();
 SQLKomut.Dispose();
 connVT.Close();

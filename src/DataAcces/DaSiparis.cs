@@ -157,6 +157,10 @@ connVT.Close();
             {
                 throw;
             }
+            finally
+            {
+                connVT.Close();
+            }
         }
 
         /// <summary>

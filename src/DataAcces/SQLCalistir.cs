@@ -24,6 +24,10 @@ namespace DataAcces
             {
                 throw;
             }
+            finally
+            {
+                connCon.Close();
+            }
         }
 
         /// <summary>
@@ -37,8 +41,14 @@ namespace DataAcces
             OleDbDataAdapter OleDataAdapter = new OleDbDataAdapter();
             OleDataAdapter.SelectCommand = Komut;
             DataSet OleDataSet = new DataSet();
-            OleDataAdapter.Fill(OleDataSet);
-            connCon.Close();
+            try
+            {
+                OleDataAdapter.Fill(OleDataSet);
+            }
+            finally
+            {
+                connCon.Close();
+            }
             return OleDataSet;
         }
 
@@ -51,9 +61,15 @@ namespace DataAcces
             OleDbConnection connCon = Yardimci.BaglantiAc(Settings.VeritabaniSistem);
             OleDbCommand cmd = new OleDbCommand(SQL, connCon);           
             cmd.Connection = connCon;
-            int retVal = cmd.ExecuteNonQuery();
-            connCon.Close();
-            return retVal;
+            try
+            {
+                int retVal = cmd.ExecuteNonQuery();
+                return retVal;
+            }
+            finally
+            {
+                connCon.Close();
+            }
         }
     }
 }

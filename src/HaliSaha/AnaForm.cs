@@ -12,6 +12,8 @@ namespace HaliSaha
     public partial class AnaForm : Form
     {
         public List<DataAcces.DaRezervasyon> RezervasyonListHizli = new List<DataAcces.DaRezervasyon>();
+        // The booked cells' text font, made once rather than at every paint.
+        readonly Font HucreYaziTipi = new Font("Arial", 9);
         public AnaForm()
         {
             InitializeComponent();
@@ -218,7 +220,7 @@ namespace HaliSaha
                                 e.Graphics.FillRectangle(Brushes.Red, e.CellBounds.X + 50, (e.CellBounds.Y + 48), 10, 10);
 
                             e.Graphics.DrawString((Kayitlar[0].AdSoyad.Replace(" ", "\n")),
-                             new Font("Arial", 9), Brushes.Black, p);
+                             HucreYaziTipi, Brushes.Black, p);
                             if (TarihSecili == Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).ToShortDateString())
                             {
                                 // Compares the first four characters of the slot start time (for
@@ -234,7 +236,7 @@ namespace HaliSaha
                                     // DateTime.Now, not the formatted clock used elsewhere.
                                     System.TimeSpan time = (Kayitlar[0].BitisSaati - DateTime.Now);
                                     e.Graphics.DrawString(time.Minutes + " dk",
-                                  new Font("Arial", 9), Brushes.Black, p);
+                                  HucreYaziTipi, Brushes.Black, p);
                                     // The sound plays only for a timer-driven refresh; resetting
                                     // the label to "Standart" makes later paints in the same
                                     // refresh stay silent, so the warning sounds at most once per
@@ -306,7 +308,9 @@ namespace HaliSaha
 
         void Dgw_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex != -1 && e.RowIndex != -1)
+            // The day-name column (1) is no slot: a click there keeps the selected slot, which the
+            // menu's actions and the panel still stand for.
+            if (e.ColumnIndex != -1 && e.RowIndex != -1 && e.ColumnIndex != 1)
                 foreach (Control myControl in tabControl1.TabPages[tabControl1.SelectedIndex].Controls)
                 {
                     if (myControl is DataGridView)

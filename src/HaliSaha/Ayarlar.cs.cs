@@ -26,7 +26,10 @@ namespace HaliSaha
             ayarlar.GecmiseTariheRandevu = checkBoxGecmisTarihRezervasyon.Checked;
             ayarlar.SirketAdi = textBoxAyarlarSirketAdi.Text;
             ayarlar.SiparistenSonraAdisyonEksilsinnmi = checkBoxSiparistenSonraAdisyonEksilsinnmi.Checked;
-            ayarlar.Son5DakikaKaldigindaSesliUyari =Convert.ToInt32(textBoxSon5DakikaKaldigindaSesliUyari.Text);
+            // The box takes digits only; an empty box counts as 0.
+            int Dakika;
+            int.TryParse(textBoxSon5DakikaKaldigindaSesliUyari.Text, out Dakika);
+            ayarlar.Son5DakikaKaldigindaSesliUyari = Dakika;
             new DaAyar().Guncelle(ayarlar);
             MessageBox.Show("Ayarlar güncellenmiştir.");
             this.Close();

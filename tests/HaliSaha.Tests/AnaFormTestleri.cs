@@ -44,12 +44,12 @@ namespace HaliSaha.Tests
             return (T)typeof(AnaForm).GetField(Ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ana);
         }
 
-        /// <summary>Clicks today's 10:00 cell as a user would: the grid raises its CellClick.</summary>
-        static void HucreyeTikla(AnaForm Ana)
+        /// <summary>Clicks today's 10:00 cell, or another column of its row, as a user would: the grid raises its CellClick.</summary>
+        static void HucreyeTikla(AnaForm Ana, string Baslik = "10:00\n11:00")
         {
             DataGridView Grid = Izgara(Ana);
             int Satir = Grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == DateTime.Today.ToShortDateString()).Index;
-            int Sutun = Grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "10:00\n11:00").Index;
+            int Sutun = Grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == Baslik).Index;
             Grid.CurrentCell = Grid.Rows[Satir].Cells[Sutun];
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Grid, new object[] { new DataGridViewCellEventArgs(Sutun, Satir) });
         }
@@ -73,6 +73,8 @@ namespace HaliSaha.Tests
             DaRezervasyon Kayit;
             AnaForm Ana = Ac(out Kayit);
             HucreyeTikla(Ana);
+            // A click on the day name keeps the booked slot selected.
+            HucreyeTikla(Ana, "Günler");
             // The confirmation is answered "Yes" once its loop goes idle.
             EventHandler Onayla = (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm")
                 .ToList().ForEach(f => f.DialogResult = DialogResult.Yes);

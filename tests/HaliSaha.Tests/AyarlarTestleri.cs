@@ -30,6 +30,16 @@ namespace HaliSaha.Tests
             Assert.True(Ayar.GecmiseTariheRandevu);
             Assert.True(Ayar.SiparistenSonraAdisyonEksilsinnmi);
             Assert.Equal(10, Ayar.Son5DakikaKaldigindaSesliUyari);
+
+            // An emptied minutes box saves 0.
+            f = new Ayarlar();
+            f.Show();
+            Veritabani.Bul<TextBox>(f, "textBoxSon5DakikaKaldigindaSesliUyari").Text = "";
+            Application.Idle += Onayla;
+            Veritabani.Bul<Button>(f, "button1AyarlariKaydet").PerformClick();
+            Application.Idle -= Onayla;
+            Assert.True(f.IsDisposed);
+            Assert.Equal(0, new DaAyar().HepsiniGetir(null).Single().Son5DakikaKaldigindaSesliUyari);
         }
     }
 }

@@ -29,6 +29,8 @@ namespace HaliSaha.Tests
             Assert.Equal(2.5, Kayit.ToplamTutar);
             Assert.Equal(Gun.AddHours(10), Kayit.BitisSaati);
             Assert.Contains(new DaRezervasyon().HepsiniGetirHizli(null, null, null, null, null), r => r.ID == Kayit.ID && r.BaslamaSaati == Gun.AddHours(9));
+            // The slot check's date filters match in the users' culture too.
+            Assert.Equal(Kayit.ID, new DaRezervasyon().HepsiniGetirHizli(null, "A", Gun, Gun.AddHours(9), Gun.AddHours(10)).Single().ID);
         }
 
         [Fact]
