@@ -48,7 +48,7 @@ namespace DataAcces
         public DateTime IslemTarih { get { return _IslemTarih; } set { _IslemTarih = value; } }
         public bool RezervasyonuTamamla { get { return _RezervasyonuTamamla; } set { _RezervasyonuTamamla = value; } }
 
-        #region MetodlarcCon
+        #region Metodlar
         /// <summary>
         /// Inserts Veri as a new row. ID and RezervasyonuTamamla are not written, so their values
         /// come from the table's column defaults. OleDb binds parameters by position, so the order

@@ -26,7 +26,7 @@ namespace DataAcces
         public int SahaID { get { return _SahaID; } set { _SahaID = value; } }
         public double Fiyat { get { return _Fiyat; } set { _Fiyat = value; } }
 
-        #region MetodlarcCon
+        #region Metodlar
         /// <summary>
         /// Inserts a price definition. The parameters are positional, so their order must follow
         /// the column list. Nothing here prevents a duplicate row for the same SahaID, Gun and
