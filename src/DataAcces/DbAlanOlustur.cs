@@ -25,7 +25,7 @@ namespace DataAcces
         /// </summary>
         public static List<DbAlanOlustur> GetListField(string Table)
         {
-            TableCount(Table);
+            CreateTableIfMissing(Table);
             OleDbConnection Con = Yardimci.BaglantiAc(Settings.VeritabaniSistem);
             List<DbAlanOlustur> list = new List<DbAlanOlustur>();
 
@@ -40,12 +40,12 @@ namespace DataAcces
                     null
                 });
 
-            DbAlanOlustur table;
+            DbAlanOlustur field;
             foreach (DataRow dataRow in data.Rows)
             {
-                table = new DbAlanOlustur();
-                table.Field = dataRow["COLUMN_NAME"].ToString();
-                list.Add(table);
+                field = new DbAlanOlustur();
+                field.Field = dataRow["COLUMN_NAME"].ToString();
+                list.Add(field);
             }
             Con.Close();
             return list;
@@ -57,7 +57,7 @@ namespace DataAcces
         /// </summary>
         public static void  AlterTable(string TableName, string Field, string TypeAndDefaultValue)
         {
-            if (!FieldControlTrueFalse(GetListField(TableName), Field))
+            if (!FieldExists(GetListField(TableName), Field))
             {
                 string SQLDegistirAlan = "ALTER TABLE " + TableName + " ADD " + Field + " " + TypeAndDefaultValue + ";";
                 SQLCalistir Calistir = new SQLCalistir();
@@ -69,12 +69,12 @@ namespace DataAcces
         /// Column names are compared case-sensitively, so a differently cased name counts as
         /// missing.
         /// </summary>
-        private static bool FieldControlTrueFalse(List<DbAlanOlustur> List, string Field)
+        private static bool FieldExists(List<DbAlanOlustur> Fields, string Field)
         {
             bool RetVal = false;
-            foreach (DbAlanOlustur Help in List)
+            foreach (DbAlanOlustur Item in Fields)
             {
-                if (Help.Field == Field)
+                if (Item.Field == Field)
                 {
                     RetVal = true;
                     break;
@@ -89,9 +89,9 @@ namespace DataAcces
         /// Creates TableName with a single AUTOINCREMENT ID column when no table of that name
         /// exists; other columns come from AlterTable.
         /// </summary>
-        public static void TableCount(string TableName)
+        public static void CreateTableIfMissing(string TableName)
         {
-            if (!getTables(TableName))
+            if (!TableExists(TableName))
             {
                 string SQLTableCreate = "CREATE TABLE " + TableName;
                 SQLTableCreate += "(";
@@ -107,7 +107,7 @@ namespace DataAcces
         /// Column 2 of the "Tables" schema row is TABLE_NAME, compared case-insensitively because
         /// Jet table names ignore case.
         /// </summary>
-        public static bool getTables(string tableName)
+        public static bool TableExists(string tableName)
         {
             bool RetVal = false;
             OleDbConnection Baglanti = Yardimci.BaglantiAc(Settings.VeritabaniSistem);

@@ -12,7 +12,7 @@ namespace HaliSaha.Tests
         {
             Program.VeritabaniHazirla();
             foreach (string Tablo in new[] { "Ayar", "Kullanici", "Rezervasyon", "SaatTanimlari", "SahaTanim", "Siparis", "Stok" })
-                Assert.True(DbAlanOlustur.getTables(Tablo), Tablo);
+                Assert.True(DbAlanOlustur.TableExists(Tablo), Tablo);
             Assert.Contains(DbAlanOlustur.GetListField("Rezervasyon"), a => a.Field == "RezervasyonuTamamla");
             Assert.Equal(1, new SQLCalistir().SqlCalistir("SELECT COUNT(*) FROM Ayar"));
             DaAyar Ayar = Assert.Single(new DaAyar().HepsiniGetir(null));
