@@ -150,8 +150,7 @@ connVT.Close();
                     SQL += " AND RezervasyonID=" + RezervasyonID;
                 }
                 OleDbCommand SQLKomut = new OleDbCommand(SQL, connVT);
-                double retVal = Convert.ToDouble(SQLKomut.ExecuteScalar().ToEmpty());
-                return retVal;
+                return Convert.ToDouble(SQLKomut.ExecuteScalar().ToEmpty());
             }
             catch (Exception)
             {

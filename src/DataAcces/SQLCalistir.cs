@@ -17,8 +17,7 @@ namespace DataAcces
                 OleDbCommand SQLKomut = new OleDbCommand(SQL, connCon);
                 // Returns the first column of the first row converted to int; an empty result
                 // gives null, which converts to 0.
-                int retVal = Convert.ToInt32(SQLKomut.ExecuteScalar());
-                return retVal;
+                return Convert.ToInt32(SQLKomut.ExecuteScalar());
             }
             catch (Exception)
             {
@@ -59,12 +58,10 @@ namespace DataAcces
         public int ExecuteNonQueryCalistir(string SQL)
         {
             OleDbConnection connCon = Yardimci.BaglantiAc(Settings.VeritabaniSistem);
-            OleDbCommand cmd = new OleDbCommand(SQL, connCon);           
-            cmd.Connection = connCon;
+            OleDbCommand cmd = new OleDbCommand(SQL, connCon);
             try
             {
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
             }
             finally
             {
