@@ -26,11 +26,11 @@ namespace DataAcces
         /// Maps DBNull to null so that Convert.ToXxx yields defaults. A null argument throws at
         /// GetType.
         /// </summary>
-        public static object ToEmpty(this Object strValue)
+        public static object ToEmpty(this Object objValue)
         {
-            string TypeName = strValue.GetType().ToString();
-            if (ReferenceEquals(strValue, DBNull.Value)) return null;
-            return strValue;    
+            string TypeName = objValue.GetType().ToString();
+            if (ReferenceEquals(objValue, DBNull.Value)) return null;
+            return objValue;
         }
     }
 }
