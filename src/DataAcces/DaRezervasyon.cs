@@ -123,7 +123,7 @@ namespace DataAcces
             try
             {
                 OleDbCommand Komut = new OleDbCommand(SQLCumle, Baglanti);
-                // AddRange with an empty array is valid when no string filter was given.
+                // AddRange with an empty array is valid when no filter was given.
                 Komut.Parameters.AddRange(Parametreler.ToArray());
                 OleDbDataReader Okuyucu;
                 using (Okuyucu = Komut.ExecuteReader())
@@ -173,31 +173,29 @@ namespace DataAcces
             // 01/05 and 03/05, a Tarih equal to either bound is returned.
             if (Tarih1.HasValue && Tarih2.HasValue)
             {
-                DateTime T1 = Convert.ToDateTime(Tarih1);
                 // Access date literals inside # are read as month/day/year. The explicit
                 // MM/dd/yyyy format keeps the literal independent of the current culture.
-                string Ti1 = T1.ToString("MM/dd/yyyy HH:mm:ss");
+                string Ti1 = Tarih1.Value.ToString("MM/dd/yyyy HH:mm:ss");
 
-                DateTime T2 = Convert.ToDateTime(Tarih2);
-                string Ti2 = T2.ToString("MM/dd/yyyy HH:mm:ss");
+                string Ti2 = Tarih2.Value.ToString("MM/dd/yyyy HH:mm:ss");
 
 
                 // The custom "/" in the format string is replaced by the culture's date separator.
                 // In a culture using "." the result is "05.03.2024". Replace turns that back into
                 // "05/03/2024", which Access expects.
-                SQLCumle += " AND Tarih >= #" + Ti1.ToString().Replace(".", "/") 
-                    + "# AND Tarih <= #" + Ti2.ToString().Replace(".", "/") +"#";
+                SQLCumle += " AND Tarih >= #" + Ti1.Replace(".", "/") 
+                    + "# AND Tarih <= #" + Ti2.Replace(".", "/") +"#";
 
 
             }
             else 
             {
-                if (Tarih1.HasValue) SQLCumle += " AND Tarih=#" + Convert.ToDateTime(Tarih1).ToString("MM/dd/yyyy HH:mm:ss").Replace(".", "/") + "#";
-                if (Tarih2.HasValue) SQLCumle += " AND Tarih=#" + Convert.ToDateTime(Tarih2).ToString("MM/dd/yyyy HH:mm:ss").Replace(".", "/") + "#";
+                if (Tarih1.HasValue) SQLCumle += " AND Tarih=#" + Tarih1.Value.ToString("MM/dd/yyyy HH:mm:ss").Replace(".", "/") + "#";
+                if (Tarih2.HasValue) SQLCumle += " AND Tarih=#" + Tarih2.Value.ToString("MM/dd/yyyy HH:mm:ss").Replace(".", "/") + "#";
             }
 
-            if (BaslamaSaati.HasValue) SQLCumle += " AND BaslamaSaati=#" + Convert.ToDateTime(BaslamaSaati).ToString("MM/dd/yyyy HH:mm:ss").Replace(".", "/") + "#";
-            if (BitisSaati.HasValue) SQLCumle += " AND BitisSaati=#" + Convert.ToDateTime(BitisSaati).ToString("MM/dd/yyyy HH:mm:ss").Replace(".", "/") + "#";
+            if (BaslamaSaati.HasValue) SQLCumle += " AND BaslamaSaati=#" + BaslamaSaati.Value.ToString("MM/dd/yyyy HH:mm:ss").Replace(".", "/") + "#";
+            if (BitisSaati.HasValue) SQLCumle += " AND BitisSaati=#" + BitisSaati.Value.ToString("MM/dd/yyyy HH:mm:ss").Replace(".", "/") + "#";
             // The % wildcards are added to the parameter value, not to the SQL text, so the
             // argument stays a bound value and matches anywhere in the column.
             if (!String.IsNullOrEmpty(AdSoyad)) { SQLCumle += " AND AdSoyad like ?"; Parametreler.Add(new OleDbParameter("@AdSoyad", "%" + AdSoyad + "%")); }
