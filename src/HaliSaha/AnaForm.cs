@@ -76,10 +76,9 @@ namespace HaliSaha
                 }
             }
 
-            DateTime StartDate = Convert.ToDateTime(Public.TarihSaatGetirFormatla(null));
             // The default range is the whole current month: from the 1st up to, but not including,
             // EndDate = first of next month.
-            StartDate = new DateTime(Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).Year, Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).Month, 1);
+            DateTime StartDate = new DateTime(Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).Year, Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).Month, 1);
             DateTime EndDate = new DateTime(Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).Year, Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).Month, 1).AddMonths(1);
             radioButtonAylik.Checked = true;
             if (Ayarlar.EkranListeGosterim == "Günlük")
@@ -105,7 +104,7 @@ namespace HaliSaha
                 {
                     // For Monday to Saturday, stepping back (weekday - 1) days lands on Monday;
                     // for example, Wednesday (3) goes back two days.
-                    StartDate = Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).AddDays((1 - weekday));
+                    StartDate = Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).AddDays(1 - weekday);
                     EndDate = StartDate.AddDays(7);
                 }
             }
@@ -139,7 +138,7 @@ namespace HaliSaha
                 dgw.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
                 dgw.ContextMenuStrip = contextMenuStrip1;
                 dgw.CellClick += new DataGridViewCellEventHandler(Dgw_CellClick);
-                dgw.CellPainting += new DataGridViewCellPaintingEventHandler(dataGridView1_CellPainting);
+                dgw.CellPainting += new DataGridViewCellPaintingEventHandler(Dgw_CellPainting);
                 // IndexNumber follows the order of tabs just added, so the grid lands on its own
                 // pitch's tab.
                 tabControl1.TabPages[IndexNumber].Controls.Add(dgw);
@@ -163,7 +162,7 @@ namespace HaliSaha
             }
         }
 
-        void dataGridView1_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        void Dgw_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             // Skips the header row (-1), the frozen day-name column (1) and row headers; column 0
             // is hidden but still passes this check and is matched against reservations like an
@@ -219,7 +218,7 @@ namespace HaliSaha
                             if (Kayitlar[0].OdemeDurum == "Ödeme Bekliyor")
                                 e.Graphics.FillRectangle(Brushes.Red, e.CellBounds.X + 50, (e.CellBounds.Y + 48), 10, 10);
 
-                            e.Graphics.DrawString((Kayitlar[0].AdSoyad.Replace(" ", "\n")),
+                            e.Graphics.DrawString(Kayitlar[0].AdSoyad.Replace(" ", "\n"),
                              HucreYaziTipi, Brushes.Black, p);
                             if (TarihSecili == Convert.ToDateTime(Public.TarihSaatGetirFormatla(null)).ToShortDateString())
                             {
@@ -234,7 +233,7 @@ namespace HaliSaha
                                     // TimeSpan.Minutes is the minutes part only, not the total;
                                     // with 1 h 10 min left it shows 10. The value uses
                                     // DateTime.Now, not the formatted clock used elsewhere.
-                                    System.TimeSpan time = (Kayitlar[0].BitisSaati - DateTime.Now);
+                                    System.TimeSpan time = Kayitlar[0].BitisSaati - DateTime.Now;
                                     e.Graphics.DrawString(time.Minutes + " dk",
                                   HucreYaziTipi, Brushes.Black, p);
                                     // The sound plays only for a timer-driven refresh; resetting
@@ -244,8 +243,7 @@ namespace HaliSaha
                                     if (time.Minutes == new DataAcces.DaAyar().HepsiniGetir(null)[0].Son5DakikaKaldigindaSesliUyari && labelNeredenGeliyor.Text == "Timer")
                                     {
                                         SoundPlayer player = new SoundPlayer();
-                                        string Dosya = "Son5Dakika.wav";
-                                        player.SoundLocation = Dosya; player.Play();
+                                        player.SoundLocation = "Son5Dakika.wav"; player.Play();
                                         labelNeredenGeliyor.Text = "Standart";
                                     }
                                 }
@@ -325,7 +323,7 @@ namespace HaliSaha
                             string[] SaatDizi = labelSeciliSaat.Text.Split("\n".ToCharArray());
                             // An untouched copy of the split header keeps the bare "HH:00" values
                             // for the panel, while SaatDizi gets the full date-time strings.
-                            string[] SaatDizi1 = labelSeciliSaat.Text.Split("\n".ToCharArray());
+                            string[] BaslikSaatleri = labelSeciliSaat.Text.Split("\n".ToCharArray());
                             SaatDizi[0] = labelSeciliTarih.Text + " " + SaatDizi[0] + ":00";
                             SaatDizi[1] = Public.SaatGetir(labelSeciliTarih.Text, SaatDizi[1]);
 
@@ -337,7 +335,7 @@ namespace HaliSaha
                                 RezervasyonList[0] = new DataAcces.DaRezervasyon().HepsiniGetir(RezervasyonList[0].ID, null, null, null, null, null, null, null, null, null, null, null, null)[0];
                                 labelSahaAdi.Text = tabControl1.SelectedTab.Text;
                                 textBoxSolTarih.Text = RezervasyonList[0].Tarih.ToLongDateString();
-                                textBoxSolSaat.Text = SaatDizi1[0] + " - " + SaatDizi1[1];
+                                textBoxSolSaat.Text = BaslikSaatleri[0] + " - " + BaslikSaatleri[1];
                                 textBoxSolAdSoyad.Text = RezervasyonList[0].AdSoyad;
                                 textBoxSolCepTelefon.Text = RezervasyonList[0].CepTelefon;
                                 textBoxSolSahaKapasitesi.Text = RezervasyonList[0].SahaKapasite.ToString();
@@ -443,8 +441,7 @@ namespace HaliSaha
 
         private void rezervasyonuSilToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DialogResult msg = DialogResult.None;
-            msg = MessageBox.Show("Rezervasyon Silinecektir. Onaylıyormusunuz?", " SİL", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult msg = MessageBox.Show("Rezervasyon Silinecektir. Onaylıyormusunuz?", " SİL", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (msg == DialogResult.Yes)
             {
                 string[] SaatDizi = labelSeciliSaat.Text.Split("\n".ToCharArray());
@@ -498,7 +495,7 @@ namespace HaliSaha
             if (labelID.Text != "ID")
             {
                 SiparisListele f = new SiparisListele();
-                f.RezervasyonID = (labelID.Text);
+                f.RezervasyonID = labelID.Text;
                 f.ShowDialog();
             }
         }
@@ -540,8 +537,7 @@ namespace HaliSaha
 
         public void buttonGuncelle_Click(object sender, EventArgs e)
         {
-            DialogResult msg = DialogResult.None;
-            msg = MessageBox.Show("Güncelleme yapmak için program kapanacaktır. Onaylıyormusunuz?", " GÜNCELLE", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult msg = MessageBox.Show("Güncelleme yapmak için program kapanacaktır. Onaylıyormusunuz?", " GÜNCELLE", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (msg == DialogResult.Yes)
             {
                 // The updater is started before this process ends; it looks up processes by the
